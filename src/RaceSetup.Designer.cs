@@ -1,5 +1,3 @@
-using RaceSetup.ds_RaceSetupTableAdapters;
-
 namespace RaceSetup {
     partial class RaceSetup {
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using RaceSetup.ds_RaceSetupTableAdapters;
 using System.Linq;
 
 namespace RaceSetup
