@@ -1139,6 +1139,7 @@ namespace RaceSetup {
             this.txt_RRWeight.Name = "txt_RRWeight";
             this.txt_RRWeight.Size = new System.Drawing.Size(43, 20);
             this.txt_RRWeight.TabIndex = 59;
+            this.txt_RRWeight.Leave += new System.EventHandler(this.txt_LRWeight_Leave);
             this.txt_RRWeight.Enter += new System.EventHandler(this.TextBox_SelectOnEnter);
             // 
             // label25
@@ -1242,6 +1243,7 @@ namespace RaceSetup {
             this.txt_LRWeight.Name = "txt_LRWeight";
             this.txt_LRWeight.Size = new System.Drawing.Size(43, 20);
             this.txt_LRWeight.TabIndex = 53;
+            this.txt_LRWeight.Leave += new System.EventHandler(this.txt_LRWeight_Leave);
             this.txt_LRWeight.Enter += new System.EventHandler(this.TextBox_SelectOnEnter);
             // 
             // label16
@@ -1345,6 +1347,7 @@ namespace RaceSetup {
             this.txt_RFWeight.Name = "txt_RFWeight";
             this.txt_RFWeight.Size = new System.Drawing.Size(43, 20);
             this.txt_RFWeight.TabIndex = 47;
+            this.txt_RFWeight.Leave += new System.EventHandler(this.txt_LRWeight_Leave);
             this.txt_RFWeight.Enter += new System.EventHandler(this.TextBox_SelectOnEnter);
             // 
             // label74

@@ -616,6 +616,7 @@ namespace RaceSetup
         {
             if (_CurrentRace != null)
                 _RaceData.RemoveSetupDetails(_CurrentRace.ID);
+            _SetupRow = null;
             txt_StartPosition.Text = "";
             txt_FinishPosition.Text = "";
             txt_LTBarHeight.Text = "";
