@@ -39,14 +39,14 @@ namespace RaceSetup
         }
 
         /// <summary>
-        /// Every change is written to the file at once, so it stays even if the main window's
-        /// later work is never saved.
+        /// Every change is written to the file at once, and the list rebuilt before the message
+        /// shows, since a deleted row can no longer be read.
         /// </summary>
-        private void ShowAndSave(String message)
+        private void SaveAndShow(String message)
         {
-            MessageBox.Show(message);
             _RaceData.SaveData();
             RefreshNights();
+            MessageBox.Show(message);
         }
 
         private void lv_Nights_SelectedIndexChanged(object sender, EventArgs e)
@@ -61,13 +61,13 @@ namespace RaceSetup
 
         private void btn_AddNight_Click(object sender, EventArgs e)
         {
-            ShowAndSave(_RaceData.AddNight(dtp_RaceDate.Value.Date, cmb_Track.Text, chk_Locked.Checked));
+            SaveAndShow(_RaceData.AddNight(dtp_RaceDate.Value.Date, cmb_Track.Text, chk_Locked.Checked));
         }
 
         private void btn_UpdateNight_Click(object sender, EventArgs e)
         {
             if (SelectedNight != null)
-                ShowAndSave(_RaceData.UpdateNight(SelectedNight.ID, cmb_Track.Text, chk_Locked.Checked));
+                SaveAndShow(_RaceData.UpdateNight(SelectedNight.ID, cmb_Track.Text, chk_Locked.Checked));
             else
                 MessageBox.Show("No Night Selected");
         }
@@ -75,7 +75,7 @@ namespace RaceSetup
         private void btn_DeleteNight_Click(object sender, EventArgs e)
         {
             if (SelectedNight != null)
-                ShowAndSave(_RaceData.DeleteNight(SelectedNight.ID));
+                SaveAndShow(_RaceData.DeleteNight(SelectedNight.ID));
             else
                 MessageBox.Show("No Night Selected");
         }

@@ -36,22 +36,25 @@ namespace RaceSetup
             lst_Races.Items.AddRange(_RaceData.GetRaces(_RaceNight.ID));
         }
 
-        private void ShowAndSave(String message)
+        /// <summary>
+        /// The list is rebuilt before the message shows, since a deleted row can no longer be read.
+        /// </summary>
+        private void SaveAndShow(String message)
         {
-            MessageBox.Show(message);
             _RaceData.SaveData();
             RefreshRaces();
+            MessageBox.Show(message);
         }
 
         private void btn_AddRace_Click(object sender, EventArgs e)
         {
-            ShowAndSave(_RaceData.AddRace(_RaceNight.ID, cmb_Race.SelectedItem.ToString()));
+            SaveAndShow(_RaceData.AddRace(_RaceNight.ID, cmb_Race.SelectedItem.ToString()));
         }
 
         private void btn_DeleteRace_Click(object sender, EventArgs e)
         {
             if (lst_Races.SelectedItem != null)
-                ShowAndSave(_RaceData.DeleteRace(((ds_RaceSetup.RacesRow)lst_Races.SelectedItem).ID));
+                SaveAndShow(_RaceData.DeleteRace(((ds_RaceSetup.RacesRow)lst_Races.SelectedItem).ID));
             else
                 MessageBox.Show("No Race Selected");
         }
