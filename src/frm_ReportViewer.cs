@@ -17,7 +17,7 @@ namespace RaceSetup
             InitializeComponent();
 
             Text = title;
-            reportViewer1.LocalReport.ReportPath = Path.Combine(Application.StartupPath, reportFile);
+            reportViewer1.LocalReport.ReportPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, reportFile);
             reportViewer1.LocalReport.DataSources.Add(new ReportDataSource(data.TableName, data));
             reportViewer1.RefreshReport();
         }
