@@ -72,7 +72,14 @@ namespace RaceSetup.Tests
 
         public static void Menu(Form window, string item)
         {
-            window.MainMenuStrip.Items.Find(item, true).Single().PerformClick();
+            FindItem(window.MainMenuStrip.Items, item).PerformClick();
+        }
+
+        static ToolStripMenuItem FindItem(ToolStripItemCollection items, string name)
+        {
+            return items.OfType<ToolStripMenuItem>()
+                .Select(i => i.Name == name ? i : FindItem(i.DropDownItems, name))
+                .FirstOrDefault(i => i != null);
         }
 
         /// <summary>
