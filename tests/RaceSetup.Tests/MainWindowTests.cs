@@ -35,8 +35,6 @@ namespace RaceSetup.Tests
             tree.SelectedNode = tree.Nodes[night].Nodes[race];
         }
 
-        static string Message(Action open) { return Ui.Message(open); }
-
         [Fact]
         public void ChoosingATrackFillsTheNightTreeAndTheConditionTreeForThatTrackAndRoughBox()
         {
@@ -88,7 +86,7 @@ namespace RaceSetup.Tests
             Ui.Find<TextBox>(window, "txt_Gear").Text = "5.83";
             Ui.Find<TextBox>(window, "txt_Notes").Text = "Tight in 3";
             string phbType = Ui.Find<ComboBox>(window, "cmb_PhBType").Text;
-            Assert.Equal("Settings Updated!", Message(() => Ui.Click(window, "btn_UpdateSetup")));
+            Assert.Equal("Settings Updated!", Ui.Message(() => Ui.Click(window, "btn_UpdateSetup")));
             window.Close();
 
             RaceSetup restarted = OpenMainWindow();
@@ -121,12 +119,12 @@ namespace RaceSetup.Tests
             SelectRace(window, 0, 0);
             Ui.Find<TextBox>(window, "txt_StartPosition").Text = "5";
             Ui.Find<TextBox>(window, "txt_Notes").Text = "Loose";
-            Message(() => Ui.Click(window, "btn_UpdateSetup"));
+            Ui.Message(() => Ui.Click(window, "btn_UpdateSetup"));
 
             Ui.Click(window, "btn_Clear");
             Assert.Equal("", Ui.Find<TextBox>(window, "txt_Notes").Text);
             Ui.Find<TextBox>(window, "txt_StartPosition").Text = "8";
-            Assert.Equal("Settings Updated!", Message(() => Ui.Click(window, "btn_UpdateSetup")));
+            Assert.Equal("Settings Updated!", Ui.Message(() => Ui.Click(window, "btn_UpdateSetup")));
 
             ds_RaceSetup.SetupDetailsRow stored = new RaceSetupData().GetSetupRow(1);
             Assert.Equal(8m, stored.StartPosition);
