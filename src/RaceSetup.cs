@@ -417,6 +417,7 @@ namespace RaceSetup
                         cmb_PhBPinionPosition.SelectedItem = _SetupRow.PhBPinionPosition.ToString();
                         txt_PhBPinionHeight.Text = "";
                     }
+                    txt_PhBLength.Text = _SetupRow.PhBLength;
                     cmb_PBLocation.SelectedItem = _SetupRow.PBLocation.ToString();
                     txt_PBPreload.Text = _SetupRow.PBPreload;
                     txt_PBSpring.Text = _SetupRow.PBSpring;
@@ -634,6 +635,7 @@ namespace RaceSetup
             cmb_PhBPinionSide.SelectedIndex = 0;
             txt_PhBPinionHeight.Text = "";
             cmb_PhBPinionPosition.SelectedIndex = 0;
+            txt_PhBLength.Text = "";
             cmb_PBLocation.SelectedItem = "";
             txt_PBPreload.Text = "";
             txt_PBSpring.Text = "";

@@ -78,6 +78,7 @@ namespace RaceSetup.Tests
             Ui.Find<TextBox>(window, "txt_LBBarHeight").Text = "10.5";
             Ui.Find<ComboBox>(window, "cmb_LTBar").SelectedItem = "3";
             Ui.Find<ComboBox>(window, "cmb_PhBType").SelectedIndex = 1;
+            Ui.Find<TextBox>(window, "txt_PhBLength").Text = "22";
             Ui.Find<TextBox>(window, "txt_LFWeight").Text = "600";
             Ui.Find<TextBox>(window, "txt_RRCirc").Text = "88.5";
             Ui.Find<TextBox>(window, "txt_LFSC").Text = "4";
@@ -102,6 +103,7 @@ namespace RaceSetup.Tests
             Assert.Equal("10.5", Ui.Find<TextBox>(restarted, "txt_LBBarHeight").Text);
             Assert.Equal("3", Ui.Find<ComboBox>(restarted, "cmb_LTBar").SelectedItem);
             Assert.Equal(phbType, Ui.Find<ComboBox>(restarted, "cmb_PhBType").Text);
+            Assert.Equal("22", Ui.Find<TextBox>(restarted, "txt_PhBLength").Text);
             Assert.Equal("600", Ui.Find<TextBox>(restarted, "txt_LFWeight").Text);
             Assert.Equal("88.5", Ui.Find<TextBox>(restarted, "txt_RRCirc").Text);
             Assert.Equal("4", Ui.Find<TextBox>(restarted, "txt_LFSC").Text);
@@ -119,10 +121,12 @@ namespace RaceSetup.Tests
             SelectRace(window, 0, 0);
             Ui.Find<TextBox>(window, "txt_StartPosition").Text = "5";
             Ui.Find<TextBox>(window, "txt_Notes").Text = "Loose";
+            Ui.Find<TextBox>(window, "txt_PhBLength").Text = "22";
             Ui.Message(() => Ui.Click(window, "btn_UpdateSetup"));
 
             Ui.Click(window, "btn_Clear");
             Assert.Equal("", Ui.Find<TextBox>(window, "txt_Notes").Text);
+            Assert.Equal("", Ui.Find<TextBox>(window, "txt_PhBLength").Text);
             Ui.Find<TextBox>(window, "txt_StartPosition").Text = "8";
             Assert.Equal("Settings Updated!", Ui.Message(() => Ui.Click(window, "btn_UpdateSetup")));
 
