@@ -376,6 +376,7 @@ namespace RaceSetup {
             // 
             // cmb_Conditions
             // 
+            this.cmb_Conditions.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_Conditions.FormattingEnabled = true;
             this.cmb_Conditions.Location = new System.Drawing.Point(440, 73);
             this.cmb_Conditions.Name = "cmb_Conditions";
@@ -629,6 +630,7 @@ namespace RaceSetup {
             // 
             // cmb_PBLocation
             // 
+            this.cmb_PBLocation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_PBLocation.FormattingEnabled = true;
             this.cmb_PBLocation.Items.AddRange(new object[] {
             "1",
@@ -664,6 +666,7 @@ namespace RaceSetup {
             // 
             // cmb_PhBPinionPosition
             // 
+            this.cmb_PhBPinionPosition.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_PhBPinionPosition.FormattingEnabled = true;
             this.cmb_PhBPinionPosition.Items.AddRange(new object[] {
             "1",
@@ -683,6 +686,7 @@ namespace RaceSetup {
             // 
             // cmb_PhBFramePosition
             // 
+            this.cmb_PhBFramePosition.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_PhBFramePosition.FormattingEnabled = true;
             this.cmb_PhBFramePosition.Items.AddRange(new object[] {
             "1",
@@ -702,6 +706,7 @@ namespace RaceSetup {
             // 
             // cmb_PhBPinionSide
             // 
+            this.cmb_PhBPinionSide.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_PhBPinionSide.FormattingEnabled = true;
             this.cmb_PhBPinionSide.Items.AddRange(new object[] {
             "Left",
@@ -713,6 +718,7 @@ namespace RaceSetup {
             // 
             // cmb_RTBar
             // 
+            this.cmb_RTBar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_RTBar.FormattingEnabled = true;
             this.cmb_RTBar.Items.AddRange(new object[] {
             "1",
@@ -732,6 +738,7 @@ namespace RaceSetup {
             // 
             // cmb_RBBar
             // 
+            this.cmb_RBBar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_RBBar.FormattingEnabled = true;
             this.cmb_RBBar.Items.AddRange(new object[] {
             "1",
@@ -751,6 +758,7 @@ namespace RaceSetup {
             // 
             // cmb_LBBar
             // 
+            this.cmb_LBBar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_LBBar.FormattingEnabled = true;
             this.cmb_LBBar.Items.AddRange(new object[] {
             "1",
@@ -770,6 +778,7 @@ namespace RaceSetup {
             // 
             // cmb_LTBar
             // 
+            this.cmb_LTBar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_LTBar.FormattingEnabled = true;
             this.cmb_LTBar.Items.AddRange(new object[] {
             "1",
@@ -798,6 +807,7 @@ namespace RaceSetup {
             // 
             // cmb_PhBFrameSide
             // 
+            this.cmb_PhBFrameSide.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_PhBFrameSide.FormattingEnabled = true;
             this.cmb_PhBFrameSide.Items.AddRange(new object[] {
             "Left",
@@ -919,6 +929,7 @@ namespace RaceSetup {
             // 
             // cmb_PhBType
             // 
+            this.cmb_PhBType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_PhBType.FormattingEnabled = true;
             this.cmb_PhBType.Items.AddRange(new object[] {
             "J-Bar",
@@ -2197,6 +2208,7 @@ namespace RaceSetup {
             // 
             // cmb_Rating
             // 
+            this.cmb_Rating.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_Rating.FormattingEnabled = true;
             this.cmb_Rating.Location = new System.Drawing.Point(585, 131);
             this.cmb_Rating.Name = "cmb_Rating";
