@@ -75,19 +75,24 @@ namespace RaceSetup
             _RaceData.GetDistinctTracks());
 
            
-            // With no tracks, the trees are left as they were, because both refresh methods read
+            // With no tracks, the trees are emptied here, because both refresh methods read
             // SelectedItem.
             if (cmb_Track.Items.Count > 0)
             {
-                // This re-selects the track chosen earlier so that reopening the list after
-                // managing nights does not jump back to the first track.
-                if (_SelectedTrack != null)
+                // This re-selects the track chosen earlier, while it still has nights, so that
+                // reopening the list after managing nights does not jump back to the first track.
+                if (_SelectedTrack != null && cmb_Track.Items.Contains(_SelectedTrack))
                     cmb_Track.SelectedItem = _SelectedTrack;
                 else
                     cmb_Track.SelectedIndex = 0;
 
                 RefreshNightRacesTree();
                 RefreshConditionsTree();
+            }
+            else
+            {
+                tv_NightRaces.Nodes.Clear();
+                tv_ConditionRaces.Nodes.Clear();
             }
 
             cmb_Track.SelectedIndexChanged += new EventHandler(cmb_Track_SelectedIndexChanged);
@@ -118,6 +123,11 @@ namespace RaceSetup
             // rebuilt after it closes.
             Nights nightsform = new Nights(_RaceData);
             nightsform.ShowDialog();
+            // A deleted night takes its races with it, so neither may stay current.
+            if (_RaceNight != null && _RaceNight.RowState == DataRowState.Detached)
+                _RaceNight = null;
+            if (_CurrentRace != null && _CurrentRace.RowState == DataRowState.Detached)
+                _CurrentRace = null;
             RefreshTracks();
         }
 
@@ -127,6 +137,8 @@ namespace RaceSetup
             {
                 RacesForm raceform = new RacesForm(_RaceData,_RaceNight);
                 raceform.ShowDialog();
+                if (_CurrentRace != null && _CurrentRace.RowState == DataRowState.Detached)
+                    _CurrentRace = null;
 
                 // Only the night tree is rebuilt after the dialog closes, because that is where
                 // races are listed under the current night.
@@ -506,7 +518,10 @@ namespace RaceSetup
                     txt_FinishPosition.Text = "";
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Setup Not Fully Loaded: " + ex.Message);
+            }
 
 
         }
@@ -541,13 +556,14 @@ namespace RaceSetup
         /// <summary>
         /// Every figure needs all four corner weights. For example LF 600, RF 550, LR 650, RR 600
         /// gives total 2400, left 1250 (52.08%), rear 1250 (52.08%), cross LR+RF 1200 (50.00%) and
-        /// bite LR-RR 50. With all four at zero, the total is 0 and the percentage division throws.
+        /// bite LR-RR 50. With a total of 0 there is nothing to divide by, so the figures stay blank.
         /// </summary>
         private void txt_LRWeight_Leave(object sender, EventArgs e)
         {
             decimal lf, rf, lr, rr;
             if (decimal.TryParse(txt_LFWeight.Text, out lf) && decimal.TryParse(txt_RFWeight.Text, out rf) &&
-                decimal.TryParse(txt_LRWeight.Text, out lr) && decimal.TryParse(txt_RRWeight.Text, out rr))
+                decimal.TryParse(txt_LRWeight.Text, out lr) && decimal.TryParse(txt_RRWeight.Text, out rr) &&
+                lf + rf + lr + rr != 0)
             {
                 decimal totalWeight = lf + rf + lr + rr;
                 decimal leftWeight = lf + lr;
@@ -636,7 +652,7 @@ namespace RaceSetup
             txt_PhBPinionHeight.Text = "";
             cmb_PhBPinionPosition.SelectedIndex = 0;
             txt_PhBLength.Text = "";
-            cmb_PBLocation.SelectedItem = "";
+            cmb_PBLocation.SelectedIndex = 0;
             txt_PBPreload.Text = "";
             txt_PBSpring.Text = "";
             txt_FifthCoil.Text = "";

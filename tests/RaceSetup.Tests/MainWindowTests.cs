@@ -89,6 +89,9 @@ namespace RaceSetup.Tests
             string phbType = Ui.Find<ComboBox>(window, "cmb_PhBType").Text;
             Assert.Equal("Settings Updated!", Ui.Message(() => Ui.Click(window, "btn_UpdateSetup")));
             window.Close();
+            RaceSetupData stored = new RaceSetupData();
+            stored.NewSetupRow(2);
+            stored.SaveData();
 
             RaceSetup restarted = OpenMainWindow();
             Ui.Find<CheckBox>(restarted, "chk_List_Rough").Checked = true;
@@ -111,6 +114,8 @@ namespace RaceSetup.Tests
             Assert.Equal("2", Ui.Find<TextBox>(restarted, "txt_LRSSC").Text);
             Assert.Equal("5.83", Ui.Find<TextBox>(restarted, "txt_Gear").Text);
             Assert.Equal("Tight in 3", Ui.Find<TextBox>(restarted, "txt_Notes").Text);
+            // The Feature's setup row was stored without its fields.
+            Assert.StartsWith("Setup Not Fully Loaded", Ui.Message(() => SelectRace(restarted, 0, 1)));
         }
 
         [Fact]
@@ -162,6 +167,12 @@ namespace RaceSetup.Tests
             Assert.Equal("50.00", Ui.Find<TextBox>(window, "txt_CrossPercentage").Text);
             Assert.Equal("2.5", Ui.Find<TextBox>(window, "txt_FrontStagger").Text);
             Assert.Equal("2.5", Ui.Find<TextBox>(window, "txt_RearStagger").Text);
+
+            foreach (string weight in new[] { "txt_LFWeight", "txt_RFWeight", "txt_LRWeight", "txt_RRWeight" })
+                Ui.Find<TextBox>(window, weight).Text = "0";
+            Ui.Find<TextBox>(window, "txt_RRWeight").Focus();
+            Ui.Find<TextBox>(window, "txt_LFHeight").Focus();
+            Assert.Equal("", Ui.Find<TextBox>(window, "txt_TotalWeight").Text);
         }
     }
 }

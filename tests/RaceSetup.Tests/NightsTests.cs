@@ -14,10 +14,12 @@ namespace RaceSetup.Tests
             RaceSetupData seed = new RaceSetupData();
             seed.AddNight(may1.AddDays(7), "Eldora", false);
             seed.AddRace(1, RaceSetupData.Race_Heat);
-            seed.NewSetupRow(1);
             seed.SaveData();
 
             RaceSetup window = OpenMainWindow();
+            TreeView nights = Ui.Find<TreeView>(window, "tv_NightRaces");
+            nights.SelectedNode = nights.Nodes[0].Nodes[0];
+            Ui.Message(() => Ui.Click(window, "btn_UpdateSetup"));
             Ui.Modal(() => Ui.Menu(window, "manageNightsToolStripMenuItem"), dialog =>
             {
                 ListView list = Ui.Find<ListView>(dialog, "lv_Nights");
@@ -52,6 +54,22 @@ namespace RaceSetup.Tests
             Assert.All(saved.GetAllRaceNights(), n => Assert.Equal(may1, n.RaceDate));
             Assert.Empty(saved.RaceSetup.Races);
             Assert.Empty(saved.RaceSetup.SetupDetails);
+            // The Heat went with its night, so it is no longer the current race.
+            Assert.Equal("No Race Selected", Ui.Message(() => Ui.Click(window, "btn_UpdateSetup")));
+
+            Action<int> deleteNight = item => Ui.Modal(() => Ui.Menu(window, "manageNightsToolStripMenuItem"), dialog =>
+            {
+                Ui.Find<ListView>(dialog, "lv_Nights").Items[item].Selected = true;
+                Ui.Message(() => Ui.Click(dialog, "btn_DeleteNight"));
+            });
+            ComboBox tracks = Ui.Find<ComboBox>(window, "cmb_Track");
+            tracks.SelectedItem = "Knoxville Raceway";
+            deleteNight(1);
+            Assert.Equal("Eldora", tracks.SelectedItem);
+            deleteNight(0);
+            Assert.Empty(nights.Nodes);
+            Assert.Empty(Ui.Find<TreeView>(window, "tv_ConditionRaces").Nodes);
+            Assert.Equal("No Night Selected", Ui.Message(() => Ui.Menu(window, "addRacesToCurrentNightToolStripMenuItem")));
         }
     }
 }

@@ -13,19 +13,18 @@ namespace RaceSetup.Tests
             RaceSetupData seed = new RaceSetupData();
             seed.AddNight(new DateTime(2026, 5, 1), "Eldora", false);
             seed.AddNight(new DateTime(2026, 5, 2), "Knoxville", true);
+            seed.AddRace(1, RaceSetupData.Race_Heat);
             seed.SaveData();
 
             RaceSetup window = OpenMainWindow();
             TreeView nights = Ui.Find<TreeView>(window, "tv_NightRaces");
-            nights.SelectedNode = nights.Nodes[0];
+            nights.SelectedNode = nights.Nodes[0].Nodes[0];
             Ui.Modal(() => Ui.Menu(window, "addRacesToCurrentNightToolStripMenuItem"), dialog =>
             {
                 ComboBox race = Ui.Find<ComboBox>(dialog, "cmb_Race");
                 ListBox races = Ui.Find<ListBox>(dialog, "lst_Races");
                 Assert.Equal("Eldora", Ui.Find<TextBox>(dialog, "txt_Track").Text);
                 Assert.Equal(7, race.Items.Count);
-                race.SelectedItem = RaceSetupData.Race_Heat;
-                Assert.Equal("Race Added!", Ui.Message(() => Ui.Click(dialog, "btn_AddRace")));
                 race.SelectedItem = RaceSetupData.Race_Feature;
                 Assert.Equal("Race Added!", Ui.Message(() => Ui.Click(dialog, "btn_AddRace")));
                 Assert.Equal("No Race Selected", Ui.Message(() => Ui.Click(dialog, "btn_DeleteRace")));
@@ -37,6 +36,8 @@ namespace RaceSetup.Tests
 
             Assert.Equal(new[] { "Feature" }, nights.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.Equal(new[] { "Feature" }, new RaceSetupData().GetRaces(1).Select(r => r.Race));
+            // The Heat deleted in the dialog was the current race.
+            Assert.Equal("No Race Selected", Ui.Message(() => Ui.Click(window, "btn_UpdateSetup")));
 
             Ui.Find<ComboBox>(window, "cmb_Track").SelectedItem = "Knoxville";
             nights.SelectedNode = nights.Nodes[0];

@@ -61,7 +61,8 @@ namespace RaceSetup.Tests
             Assert.Equal(new[] { 1, 2, 4 }, RaceIDs(Report(window, "report1ToolStripMenuItem")));
             nights.SelectedNode = nights.Nodes[0];
             Assert.Equal(new[] { 1, 2 }, RaceIDs(Report(window, "currentNightToolStripMenuItem")));
-            nights.SelectedNode = nights.Nodes[0].Nodes[0];
+            // The seeded setup rows hold no fields, so loading one shows a message.
+            Ui.Message(() => nights.SelectedNode = nights.Nodes[0].Nodes[0]);
             Assert.Equal(new[] { 1 }, RaceIDs(Report(window, "currentRaceToolStripMenuItem")));
             Assert.Equal(new[] { 1, 4 }, RaceIDs(Report(window, "racesByTypeToolStripMenuItem")));
             conditions.SelectedNode = conditions.Nodes[4];
