@@ -30,7 +30,7 @@ namespace RaceSetup {
             this.manageNightsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addRacesToCurrentNightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.report1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.allSetupsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.currentNightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.currentRaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.racesByTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -238,7 +238,7 @@ namespace RaceSetup {
             this.tv_NightRaces.Name = "tv_NightRaces";
             this.tv_NightRaces.Size = new System.Drawing.Size(142, 193);
             this.tv_NightRaces.TabIndex = 0;
-            this.tv_NightRaces.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
+            this.tv_NightRaces.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tv_NightRaces_AfterSelect);
             // 
             // tv_ConditionRaces
             // 
@@ -280,7 +280,7 @@ namespace RaceSetup {
             // reportsToolStripMenuItem
             // 
             this.reportsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.report1ToolStripMenuItem,
+            this.allSetupsToolStripMenuItem,
             this.currentNightToolStripMenuItem,
             this.currentRaceToolStripMenuItem,
             this.racesByTypeToolStripMenuItem,
@@ -290,12 +290,12 @@ namespace RaceSetup {
             this.reportsToolStripMenuItem.Size = new System.Drawing.Size(59, 20);
             this.reportsToolStripMenuItem.Text = "Reports";
             // 
-            // report1ToolStripMenuItem
+            // allSetupsToolStripMenuItem
             // 
-            this.report1ToolStripMenuItem.Name = "report1ToolStripMenuItem";
-            this.report1ToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
-            this.report1ToolStripMenuItem.Text = "All Setups";
-            this.report1ToolStripMenuItem.Click += new System.EventHandler(this.report1ToolStripMenuItem_Click);
+            this.allSetupsToolStripMenuItem.Name = "allSetupsToolStripMenuItem";
+            this.allSetupsToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
+            this.allSetupsToolStripMenuItem.Text = "All Setups";
+            this.allSetupsToolStripMenuItem.Click += new System.EventHandler(this.allSetupsToolStripMenuItem_Click);
             // 
             // currentNightToolStripMenuItem
             // 
@@ -2263,7 +2263,7 @@ namespace RaceSetup {
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "RaceSetup";
             this.Text = "TaldaZo Suspension Setup Tracker V0.4.2";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.RaceSetup_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.tabControl1.ResumeLayout(false);
@@ -2474,7 +2474,7 @@ namespace RaceSetup {
         private System.Windows.Forms.Label label87;
         private System.Windows.Forms.ComboBox cmb_Rating;
         private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem report1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem allSetupsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem currentNightToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem currentRaceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem racesByConditionToolStripMenuItem;

@@ -25,7 +25,7 @@ namespace RaceSetup
         /// Child nodes are races tagged with RacesRow and their parent is the night; a top-level
         /// node only sets the current night and leaves the race and setup fields as they were.
         /// </summary>
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        private void tv_NightRaces_AfterSelect(object sender, TreeViewEventArgs e)
         {
             if (tv_NightRaces.SelectedNode.Parent != null)
             {
@@ -598,7 +598,7 @@ namespace RaceSetup
         /// The tracks and trees load first; the combo defaults follow so that a save before any
         /// load still finds a selected item in every list that SelectedItem.ToString() reads.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void RaceSetup_Load(object sender, EventArgs e)
         {
             RefreshTracks();
             for (int r = 1; r <= 10; r++)
@@ -780,7 +780,7 @@ namespace RaceSetup
             }
         }
 
-        private void report1ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void allSetupsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             
 

@@ -58,7 +58,7 @@ namespace RaceSetup.Tests
             TreeView nights = Ui.Find<TreeView>(window, "tv_NightRaces");
             TreeView conditions = Ui.Find<TreeView>(window, "tv_ConditionRaces");
 
-            Assert.Equal(new[] { 1, 2, 4 }, RaceIDs(Report(window, "report1ToolStripMenuItem")));
+            Assert.Equal(new[] { 1, 2, 4 }, RaceIDs(Report(window, "allSetupsToolStripMenuItem")));
             nights.SelectedNode = nights.Nodes[0];
             Assert.Equal(new[] { 1, 2 }, RaceIDs(Report(window, "currentNightToolStripMenuItem")));
             // The seeded setup rows hold no fields, so loading one shows a message.
