@@ -784,7 +784,7 @@ namespace RaceSetup
         {
             
 
-            frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData("All", 0));
+            frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData(Filter.All, 0));
             reportForm.Show();
         }
 
@@ -793,7 +793,7 @@ namespace RaceSetup
         {
             if (_RaceNight != null)
             {
-                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData("CurrentNight", _RaceNight.ID));
+                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData(Filter.CurrentNight, _RaceNight.ID));
                 reportForm.Show();
             }
             else
@@ -809,7 +809,7 @@ namespace RaceSetup
         {
              if (_CurrentRace != null)
             {
-                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData("CurrentRace",_CurrentRace.ID));
+                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData(Filter.CurrentRace,_CurrentRace.ID));
                 reportForm.Show();
             }
             else
@@ -822,7 +822,7 @@ namespace RaceSetup
         {
              if (_CurrentRace != null)
             {
-                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData("ByType", _CurrentRace.Race));
+                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData(Filter.ByType, _CurrentRace.Race));
                 reportForm.Show();
             }
             else
@@ -836,7 +836,7 @@ namespace RaceSetup
              // 0 means no condition has been picked in the condition tree.
              if (_ConditionID != 0)
             {
-                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData("ByCondition",_ConditionID));
+                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData(Filter.ByCondition,_ConditionID));
                 reportForm.Show();
             }
             else
@@ -847,7 +847,7 @@ namespace RaceSetup
 
         private void blankSheetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData("BlankSheet",0));
+                frm_ReportViewer reportForm = new frm_ReportViewer("Setup Sheet", "SetupReport.rdlc", GetReportData(Filter.BlankSheet,0));
                 reportForm.Show();
             
         }
@@ -903,29 +903,29 @@ namespace RaceSetup
 
                 // Key is cast to int for the ID filters and to string for ByType, so the caller
                 // must pass the matching type or the cast throws when the query is enumerated. An
-                // unknown filter such as "All" leaves the query unfiltered.
+                // other filter such as Filter.All leaves the query unfiltered.
                 switch(rowFilter)
                 {
-                    case "CurrentRace":
+                    case Filter.CurrentRace:
                         result = result.Where( r => r.RaceID == (int)Key);
                         break;
 
-                    case "CurrentNight"   :
+                    case Filter.CurrentNight:
                         result = result.Where(r => r.RaceNightID == (int)Key);
                         break;
 
-                    case "ByCondition":
+                    case Filter.ByCondition:
                         result = result.Where(r => r.ConditionID == (int)Key);
                         break;
 
-                    case "ByType":
+                    case Filter.ByType:
                         result = result.Where(r => r.RaceType == (string)Key);
                         break; 
                 }
             
             // A blank sheet is one empty row so the report still renders its layout with no values
             // filled in.
-            if (rowFilter != "BlankSheet")
+            if (rowFilter != Filter.BlankSheet)
             {
                 foreach (var ro in result)
                 {
