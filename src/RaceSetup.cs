@@ -901,7 +901,7 @@ namespace RaceSetup
                 
 
                 // Key is cast to int for the ID filters and to string for ByType, so the caller
-                // must pass the matching type or the cast throws when the query is enumerated. An
+                // must pass the matching type or the cast throws when the query is enumerated. Any
                 // other filter such as Filter.All leaves the query unfiltered.
                 switch(rowFilter)
                 {
